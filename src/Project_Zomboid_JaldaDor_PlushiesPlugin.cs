@@ -2,8 +2,6 @@
  * On game start, Awake keeps the logger, then applies the Harmony patches found in this assembly
  * and registers the assembly's folder with OtherLoader.
  */
-namespace allelix.Project_Zomboid_JaldaDor_Plushies;
-
 using BepInEx;
 using HarmonyLib;
 using static System.Reflection.Assembly;
@@ -11,8 +9,13 @@ using System.Reflection;
 using OtherLoader;
 using static System.IO.Path;
 
+namespace allelix.Project_Zomboid_JaldaDor_Plushies;
+
 public partial class Project_Zomboid_JaldaDor_PlushiesPlugin : BaseUnityPlugin
 {
+    private static readonly string BasePath;
+    internal new static BepInEx.Logging.ManualLogSource Logger;
+
     /// <summary>
     /// Runs before any instance exists, so BasePath is set before Awake uses it.
     /// </summary>
