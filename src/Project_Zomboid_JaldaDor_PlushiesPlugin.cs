@@ -5,8 +5,6 @@
 using BepInEx;
 using HarmonyLib;
 using static System.Reflection.Assembly;
-using System.Reflection;
-using OtherLoader;
 using static System.IO.Path;
 
 namespace allelix.Project_Zomboid_JaldaDor_Plushies;
