@@ -29,7 +29,7 @@ namespace OtherLoader
 {
     public static class OtherLoader
     {
-        public static void RegisterDirectLoad(string folderPath, string guid, string dependancies, string loadFirst, string loadAny, string loadLast)
+        public static void RegisterDirectLoad(string folderPath, string guid, string dependencies, string loadFirst, string loadAny, string loadLast)
         {
             foreach (var bundle in new[] { loadFirst, loadAny, loadLast })
                 if (bundle != "")
